@@ -1,0 +1,26 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class LikeCounterDisplay : MonoBehaviour
+{
+	public int Gcore;
+	
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		// Increments once every frame, so the LIKE number counts frames elapsed, not likes.
+		Gcore += 1;
+	}
+
+	public virtual void OnGUI()
+	{
+		GUI.color = Color.red;
+		GUI.Label(new Rect((float)10, (float)10, (float)100, (float)100), RuntimeServices.op_Addition("LIKE"
+			, Gcore.ToString()));
+	}
+}

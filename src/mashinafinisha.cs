@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class @mashinafinisha : MonoBehaviour
+{
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	/// <summary>
+	/// Any collider entering loads the scene by name, so it must be in the build settings.
+	/// </summary>
+	public virtual void OnTriggerEnter()
+	{
+		Application.LoadLevel("posledniepokatuski");
+	}
+}
