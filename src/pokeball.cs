@@ -5,14 +5,11 @@ public class pokeball : MonoBehaviour
 {
 	public int PokeballCount;
 	public GameObject PokeballObject;
-	/// <summary>
-	/// Checked only once at Start, so counts reached later never trigger the reload.
-	/// </summary>
 	public virtual void  Start (){
-		if (PokeballCount >= 5)
-		Application.LoadLevel (0);
 	}
 	public virtual void  Update (){
+		if (PokeballCount >= 5)
+		Application.LoadLevel (0);
 	}
 	/// <summary>
 	/// Any trigger entry increments, with no limit or filter.
