@@ -14,8 +14,8 @@ namespace UnityEngine
 	/// </summary>
 	public static class Engine
 	{
-		public const double Step = 0.02;
-		public static int Frame;
+		internal const double Step = 0.02;
+		internal static int Frame;
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<Coroutine> coroutines = new List<Coroutine>();
 
@@ -193,7 +193,7 @@ namespace UnityEngine
 		/// </summary>
 		internal bool MoveNext()
 		{
-			if (owner.gameObject.destroyed || !routine.MoveNext() || owner.gameObject.destroyed)
+			if (owner.gameObject.destroyed || !routine.MoveNext())
 				return false;
 			WaitForSeconds wait = routine.Current as WaitForSeconds;
 			due = Engine.Frame + (wait != null ? Engine.Frames(wait.seconds) : 1);

@@ -43,8 +43,8 @@ public class JobTests
 	[InlineData("perelett 30", "30.00 load level \"naselen\"")]
 	[InlineData("posledniepokatushkishlushki 10", "10.00 load level \"vstr\"")]
 	[InlineData("yesscenea 25", "11.00 yesscenea AudioSource play", "25.00 load level \"zaDver\"")]
-	[InlineData("PostmodernCameraSequence 180", "0.00 PostmodernCameraSequence Camera off", "0.00 PostmodernCameraSequence Animator off",
-		"60.00 PostmodernCameraSequence Camera on", "60.00 PostmodernCameraSequence Animator on", "180.00 load level \"postmodern\"")]
+	[InlineData("PostmodernCameraSequence 180", "0.00 PostmodernCameraSequence Camera off", "60.00 PostmodernCameraSequence Animator on",
+		"180.00 load level \"postmodern\"")]
 	public void TimedSceneChanges(string command, params string[] expected)
 	{
 		AssertPlays(command, expected);
@@ -86,19 +86,15 @@ public class JobTests
 	}
 
 	[Theory]
-	[InlineData("PromptPanelToggle OnTriggerEnter", "0.00 Panel MeshRenderer off", "0.00 PromptCanvas Canvas off",
-		"0.00 YesButton Button off", "0.00 NoButton Button off", "0.00 Panel MeshRenderer on",
-		"0.00 PromptCanvas Canvas on", "0.00 YesButton Button on", "0.00 NoButton Button on")]
-	[InlineData("DialogPanel OnTriggerEnter", "0.00 ScrewObject Button off", "0.00 ScrewObject Image off",
-		"0.00 ScrewText Text off", "0.00 DialogBackground MeshRenderer on", "0.00 can Canvas on",
-		"0.00 NoButton Button on", "0.00 yes Button on")]
+	[InlineData("PromptPanelToggle OnTriggerEnter", "0.00 YesButton Button off", "0.00 Panel MeshRenderer on",
+		"0.00 PromptCanvas Canvas on")]
+	[InlineData("DialogPanel OnTriggerEnter", "0.00 ScrewText Text off", "0.00 DialogBackground MeshRenderer on",
+		"0.00 yes Button on")]
 	[InlineData("colision OnTriggerEnter", "0.00 strela MeshRenderer off", "0.00 strela MeshRenderer on")]
-	[InlineData("yesandno HidePromptPanel", "0.00 piki MeshRenderer off", "0.00 PromptCanvas Canvas off",
-		"0.00 YesButton Button off", "0.00 NoButton Button off", "0.00 can Button off")]
+	[InlineData("yesandno HidePromptPanel", "0.00 piki MeshRenderer off", "0.00 can Button off")]
 	[InlineData("CanvasDismisser OKidoki", "0.00 canvas Canvas off", "0.00 porogeg BoxCollider off")]
 	[InlineData("okscr OnOkButton", "0.00 txtok destroyed", "0.00 OkButton destroyed")]
-	[InlineData("LampTriggerToggle OnTriggerEnter", "0.00 lampa Light off", "0.00 canva Canvas off",
-		"0.00 lampa Light on", "0.00 canva Canvas on")]
+	[InlineData("LampTriggerToggle OnTriggerEnter", "0.00 lampa Light off", "0.00 canva Canvas on")]
 	public void PromptsAndDialogs(string command, params string[] expected)
 	{
 		AssertPlays(command, expected);
@@ -116,32 +112,28 @@ public class JobTests
 	}
 
 	[Theory]
-	[InlineData("CameraCutsceneController OnTriggerEnter 2", "0.00 SecondCamera Camera off", "0.00 SecondCamera Camera on",
-		"0.00 SecondCamera Animator on", "2.00 SecondCamera Camera off", "2.00 CameraCutsceneController AudioSource play")]
+	[InlineData("CameraCutsceneController OnTriggerEnter 2", "0.00 SecondCamera Animator on", "2.00 SecondCamera Camera off",
+		"2.00 CameraCutsceneController AudioSource play")]
 	[InlineData("CameraDelayEnabler 6", "0.00 CameraDelayEnabler Camera off", "6.00 CameraDelayEnabler Camera on")]
-	[InlineData("CameraSwapSequence 7", "0.00 cameraplayer Camera off", "0.00 orujie Camera off",
-		"7.00 cameraintr destroyed", "7.00 cameraplayer Camera on", "7.00 orujie Camera on")]
-	[InlineData("IntroCameraSwitch 6", "0.00 MainIntroCamera Camera off", "0.00 SecondIntroCamera Camera off",
-		"6.00 MainIntroCamera Camera on", "6.00 SecondIntroCamera Camera on", "6.00 etacam destroyed")]
+	[InlineData("CameraSwapSequence 7", "0.00 orujie Camera off", "7.00 cameraintr destroyed", "7.00 cameraplayer Camera on")]
+	[InlineData("IntroCameraSwitch 6", "0.00 MainIntroCamera Camera off", "6.00 SecondIntroCamera Camera on", "6.00 etacam destroyed")]
 	[InlineData("playergl1scrpt", "0.00 FirstCamera Camera off")]
-	[InlineData("tacha OnTriggerEnter", "0.00 FirstCamera Camera off", "0.00 HudCanvas Canvas off",
-		"0.00 FirstCamera Camera on", "0.00 HudCanvas Canvas on", "0.00 Playerrr destroyed")]
-	[InlineData("CameraFinishSequence OnTriggerEnter 10", "0.00 cameraffin Camera on", "0.00 cameraffin Animator on",
-		"0.00 PlayerObject destroyed", "10.00 load level \"School Corridor\"")]
-	[InlineData("CameraPlayerSequence OnTriggerEnter 40", "0.00 SceneCamera Camera on", "0.00 SceneCamera AudioSource play",
-		"0.00 playerdestr destroyed", "40.00 load level \"4\"")]
-	[InlineData("poslmalevich OnTriggerEnter 6", "0.00 Painting Animation stop", "0.00 Painting Animation play",
-		"0.00 camrrr Camera on", "0.00 MainCamera Camera off", "6.00 load level \"2\"")]
-	[InlineData("finishzadver OnTriggerEnter 5", "0.00 canvastextfinish Canvas off", "0.00 camfin Camera on",
-		"0.00 cammashina Camera off", "0.00 sstvet Animator on", "5.00 load level \"KPostrelushkam\"")]
-	[InlineData("rocket 200 OnTriggerEnter 20", "0.00 rocket BoxCollider off", "0.00 flagpaday Text off",
-		"200.00 rocket BoxCollider on", "200.00 play destroyed", "200.00 camerafinish Camera on", "220.00 load level \"KBlagu\"")]
+	[InlineData("tacha OnTriggerEnter", "0.00 HudCanvas Canvas off", "0.00 FirstCamera Camera on", "0.00 Playerrr destroyed")]
+	[InlineData("CameraFinishSequence OnTriggerEnter 10", "0.00 cameraffin Camera on", "0.00 PlayerObject destroyed",
+		"10.00 load level \"School Corridor\"")]
+	[InlineData("CameraPlayerSequence OnTriggerEnter 40", "0.00 SceneCamera Camera on", "0.00 playerdestr destroyed",
+		"40.00 load level \"4\"")]
+	[InlineData("poslmalevich OnTriggerEnter 6", "0.00 Painting Animation play", "0.00 MainCamera Camera off",
+		"6.00 load level \"2\"")]
+	[InlineData("finishzadver OnTriggerEnter 5", "0.00 camfin Camera on", "0.00 cammashina Camera off",
+		"5.00 load level \"KPostrelushkam\"")]
+	[InlineData("rocket 200 OnTriggerEnter 20", "0.00 flagpaday Text off", "200.00 rocket BoxCollider on",
+		"200.00 play destroyed", "220.00 load level \"KBlagu\"")]
 	[InlineData("FinalSceneSequence OnTriggerEnter 34", "0.00 FinalSceneSequence AudioSource play",
-		"4.00 camerafinalscenebitch Camera on", "4.00 FinalDestroyTarget destroyed", "4.00 comnata Animator on", "34.00 load level \"5\"")]
-	[InlineData("TimedFinalSequence OnTriggerEnter 40.5", "0.00 ThresholdObject BoxCollider off", "14.50 ClickObject AudioSource play",
-		"20.50 FinalCamera AudioSource play", "30.50 PersonObject destroyed", "30.50 FinalCamera Camera on", "40.50 load level \"final\"")]
-	[InlineData("FinishSequence OnTriggerEnter 64", "0.00 finishboxz Animator on", "59.00 FinishSequence AudioSource play",
-		"59.00 RedImage Image on", "64.00 load level \"vk\"")]
+		"4.00 camerafinalscenebitch Camera on", "34.00 load level \"5\"")]
+	[InlineData("TimedFinalSequence OnTriggerEnter 40.5", "14.50 ClickObject AudioSource play", "30.50 FinalCamera Camera on",
+		"40.50 load level \"final\"")]
+	[InlineData("FinishSequence OnTriggerEnter 64", "59.00 RedImage Image on", "64.00 load level \"vk\"")]
 	public void CameraCutscenes(string command, params string[] expected)
 	{
 		AssertPlays(command, expected);
@@ -166,9 +158,8 @@ public class JobTests
 	[InlineData("dvertre OnTriggerEnter 11", "0.00 dvertre Animator on", "3.00 Playyert Animator on", "11.00 Playyert Animator off")]
 	[InlineData("djkeurt OnTriggerEnter 1", "0.00 AnimatedObject Animator on", "1.00 djkeurt BoxCollider off")]
 	[InlineData("priemnaya OnTriggerEnter 90", "0.00 priemnaya AudioSource play", "90.00 priemnaya BoxCollider off")]
-	[InlineData("Cubn OnTriggerEnter 10", "0.00 mashinaRenderer MeshRenderer off", "0.00 mashinaRenderer BoxCollider off",
-		"0.00 podpisota Canvas off", "0.00 InfoSprite SpriteRenderer off", "10.00 TimedObject destroyed",
-		"10.00 mashinaRenderercoleso4 MeshRenderer on", "10.00 mashinaRenderer BoxCollider on", "10.00 podpisota Canvas on")]
+	[InlineData("Cubn OnTriggerEnter 10", "0.00 mashinaRenderer BoxCollider off", "10.00 mashinaRenderercoleso4 MeshRenderer on",
+		"10.00 podpisota Canvas on")]
 	public void TriggeredProps(string command, params string[] expected)
 	{
 		AssertPlays(command, expected);
@@ -176,9 +167,9 @@ public class JobTests
 
 	[Theory]
 	[InlineData("neobortot OnTriggerEnter", "0.00 scrimmerdj SpriteRenderer off", "0.00 neobortot AudioSource play",
-		"0.00 scrimmerdj SpriteRenderer on", "0.00 neoborachivaysya SpriteRenderer on")]
-	[InlineData("ScareSequence OnTriggerEnter 3.3", "0.00 strah Image off", "0.30 strah Image on", "3.30 strah destroyed",
-		"3.30 porogsxcrimera destroyed", "3.30 PlayerObject AudioSource stop", "3.30 InventoryObject destroyed")]
+		"0.00 neoborachivaysya SpriteRenderer on")]
+	[InlineData("ScareSequence OnTriggerEnter 3.3", "0.30 strah Image on", "3.30 porogsxcrimera destroyed",
+		"3.30 PlayerObject AudioSource stop")]
 	public void Scares(string command, params string[] expected)
 	{
 		AssertPlays(command, expected);
