@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class @dverscriptdf : MonoBehaviour
+public class dverscriptdf : MonoBehaviour
 {
 	public virtual void Start()
 	{

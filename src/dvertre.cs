@@ -3,7 +3,7 @@ using System.Collections;
 using UnityEngine;
 
 [Serializable]
-public class @dvertre : MonoBehaviour
+public class dvertre : MonoBehaviour
 {
 	public GameObject Playyert;
 	

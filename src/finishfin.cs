@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class @finishfin : MonoBehaviour
+public class finishfin : MonoBehaviour
 {
 	public int numupd;
 	

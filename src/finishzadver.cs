@@ -3,7 +3,7 @@ using System.Collections;
 using UnityEngine;
 
 [Serializable]
-public class @finishzadver : MonoBehaviour
+public class finishzadver : MonoBehaviour
 {
 	public GameObject camfin;
 	

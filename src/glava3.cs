@@ -3,7 +3,7 @@ using System.Collections;
 using UnityEngine;
 
 [Serializable]
-public class @glava3 : MonoBehaviour
+public class glava3 : MonoBehaviour
 {
 	/// <summary>
 	/// Start runs as a coroutine, so "Jertv" loads 10 s after this object starts.

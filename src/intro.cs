@@ -3,7 +3,7 @@ using System.Collections;
 using UnityEngine;
 
 [Serializable]
-public class @intro : MonoBehaviour
+public class intro : MonoBehaviour
 {
 	public virtual IEnumerator Start()
 	{

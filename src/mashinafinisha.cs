@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class @mashinafinisha : MonoBehaviour
+public class mashinafinisha : MonoBehaviour
 {
 	public virtual void Start()
 	{

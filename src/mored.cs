@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class @mored : MonoBehaviour
+public class mored : MonoBehaviour
 {
 	/// <summary>
 	/// Not a Unity message. It runs only when invoked from elsewhere, such as a button event.

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class @naselen : MonoBehaviour
+public class naselen : MonoBehaviour
 {
 	public virtual void Start()
 	{
