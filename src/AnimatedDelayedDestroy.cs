@@ -23,7 +23,7 @@ public class AnimatedDelayedDestroy : MonoBehaviour
 	{
 		GetComponent<Animator>().enabled = true;
 		GetComponent<AudioSource>().Play();
-		yield return new WaitForSeconds((float)3);
+		yield return new WaitForSeconds(3);
 		Destroy(ObjectToDestroy);
 	}
 }

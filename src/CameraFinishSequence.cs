@@ -29,7 +29,7 @@ public class CameraFinishSequence : MonoBehaviour
 		cameraffin.GetComponent<Animator>().enabled = true;
 		GetComponent<AudioSource>().Play();
 		Destroy(PlayerObject);
-		yield return new WaitForSeconds((float)10);
+		yield return new WaitForSeconds(10);
 		Application.LoadLevel("School Corridor");
 	}
 }

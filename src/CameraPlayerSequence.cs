@@ -29,7 +29,7 @@ public class CameraPlayerSequence : MonoBehaviour
 		SceneCamera.GetComponent<Animator>().enabled = true;
 		SceneCamera.GetComponent<AudioSource>().Play();
 		Destroy(playerdestr);
-		yield return new WaitForSeconds((float)40);
+		yield return new WaitForSeconds(40);
 		Application.LoadLevel("4");
 	}
 }

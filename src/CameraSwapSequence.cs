@@ -21,7 +21,7 @@ public class CameraSwapSequence : MonoBehaviour
 		orujie.GetComponent<Camera>().enabled = false;
 		cameraintr.GetComponent<Camera>().enabled = true;
 		cameraintr.GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)7);
+		yield return new WaitForSeconds(7);
 		Destroy(cameraintr);
 		cameraplayer.GetComponent<Camera>().enabled = true;
 		orujie.GetComponent<Camera>().enabled = true;

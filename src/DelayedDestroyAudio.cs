@@ -21,7 +21,7 @@ public class DelayedDestroyAudio : MonoBehaviour
 	public virtual IEnumerator OnTriggerEnter()
 	{
 		GetComponent<AudioSource>().Play();
-		yield return new WaitForSeconds((float)10);
+		yield return new WaitForSeconds(10);
 		Destroy(ObjectToDestroy);
 	}
 }

@@ -26,7 +26,7 @@ public class DoorTrigger : MonoBehaviour
 	{
 		GetComponent<AudioSource>().Play();
 		Playerya.GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)1);
+		yield return new WaitForSeconds(1);
 		Playerya.GetComponent<Animator>().enabled = false;
 		Destroy(doorobject);
 	}

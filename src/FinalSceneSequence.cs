@@ -31,13 +31,13 @@ public class FinalSceneSequence : MonoBehaviour
 	{
 		GetComponent<Animator>().enabled = true;
 		GetComponent<AudioSource>().Play();
-		yield return new WaitForSeconds((float)4);
+		yield return new WaitForSeconds(4);
 		camerafinalscenebitch.GetComponent<AudioSource>().Play();
 		camerafinalscenebitch.GetComponent<Animator>().enabled = true;
 		camerafinalscenebitch.GetComponent<Camera>().enabled = true;
 		Destroy(FinalDestroyTarget);
 		comnata.GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)30);
+		yield return new WaitForSeconds(30);
 		Application.LoadLevel("5");
 	}
 }

@@ -27,10 +27,10 @@ public class FinishSequence : MonoBehaviour
 	public virtual IEnumerator OnTriggerEnter()
 	{
 		finishboxz.GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)59);
+		yield return new WaitForSeconds(59);
 		GetComponent<AudioSource>().Play();
 		RedImage.GetComponent<Image>().enabled = true;
-		yield return new WaitForSeconds((float)5);
+		yield return new WaitForSeconds(5);
 		Application.LoadLevel("vk");
 	}
 }

@@ -26,7 +26,7 @@ public class HitCountTrigger : MonoBehaviour
 		{
 			Application.LoadLevel(0);
 		}
-		yield return new WaitForSeconds((float)1);
+		yield return new WaitForSeconds(1);
 		Destroy(TargetObject);
 	}
 }

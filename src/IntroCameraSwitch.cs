@@ -21,7 +21,7 @@ public class IntroCameraSwitch : MonoBehaviour
 		SecondIntroCamera.GetComponent<Camera>().enabled = false;
 		GetComponent<Camera>().enabled = true;
 		GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)6);
+		yield return new WaitForSeconds(6);
 		MainIntroCamera.GetComponent<Camera>().enabled = true;
 		SecondIntroCamera.GetComponent<Camera>().enabled = true;
 		Destroy(etacam);

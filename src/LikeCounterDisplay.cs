@@ -20,7 +20,7 @@ public class LikeCounterDisplay : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.color = Color.red;
-		GUI.Label(new Rect((float)10, (float)10, (float)100, (float)100), RuntimeServices.op_Addition("LIKE"
+		GUI.Label(new Rect(10, 10, 100, 100), RuntimeServices.op_Addition("LIKE"
 			, Gcore.ToString()));
 	}
 }

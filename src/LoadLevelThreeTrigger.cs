@@ -21,7 +21,7 @@ public class LoadLevelThreeTrigger : MonoBehaviour
 	{
 		GetComponent<AudioSource>().Play();
 		GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)7);
+		yield return new WaitForSeconds(7);
 		Application.LoadLevel("3");
 	}
 }

@@ -12,10 +12,10 @@ public class PostmodernCameraSequence : MonoBehaviour
 	{
 		GetComponent<Camera>().enabled = false;
 		GetComponent<Animator>().enabled = false;
-		yield return new WaitForSeconds((float)60);
+		yield return new WaitForSeconds(60);
 		GetComponent<Camera>().enabled = true;
 		GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)120);
+		yield return new WaitForSeconds(120);
 		Application.LoadLevel("postmodern");
 	}
 

@@ -30,9 +30,9 @@ public class ScareSequence : MonoBehaviour
 	public virtual IEnumerator OnTriggerEnter()
 	{
 		GetComponent<AudioSource>().Play();
-		yield return new WaitForSeconds((float)0.3);
+		yield return new WaitForSeconds(0.3f);
 		strah.GetComponent<Image>().enabled = true;
-		yield return new WaitForSeconds((float)3);
+		yield return new WaitForSeconds(3);
 		Destroy(strah);
 		Destroy(porogsxcrimera);
 		PlayerObject.GetComponent<AudioSource>().Stop();

@@ -24,6 +24,6 @@ public class ScoreDisplay : MonoBehaviour
 	{
 		GUI.color = Color.red;
 		// Draws Score in red near the top-left corner. Nothing in this class changes it.
-		GUI.Label(new Rect((float)10, (float)20, (float)100, (float)20), string.Empty + Score);
+		GUI.Label(new Rect(10, 20, 100, 20), string.Empty + Score);
 	}
 }

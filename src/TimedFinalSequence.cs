@@ -32,16 +32,16 @@ public class TimedFinalSequence : MonoBehaviour
 		ClickObject.GetComponent<Animator>().enabled = true;
 		// A disabled collider reports no further contacts.
 		ThresholdObject.GetComponent<BoxCollider>().enabled = false;
-		yield return new WaitForSeconds((float)14.5);
+		yield return new WaitForSeconds(14.5f);
 		ClickObject.GetComponent<AudioSource>().Play();
-		yield return new WaitForSeconds((float)6);
+		yield return new WaitForSeconds(6);
 		FinalCamera.GetComponent<AudioSource>().Play();
-		yield return new WaitForSeconds((float)10);
+		yield return new WaitForSeconds(10);
 		Destroy(PersonObject);
 		InvBox.GetComponent<Animator>().enabled = true;
 		FinalCamera.GetComponent<Animator>().enabled = true;
 		FinalCamera.GetComponent<Camera>().enabled = true;
-		yield return new WaitForSeconds((float)10);
+		yield return new WaitForSeconds(10);
 		Application.LoadLevel("final");
 	}
 }

@@ -25,9 +25,9 @@ public class dvertre : MonoBehaviour
 	{
 		GetComponent<AudioSource>().Play();
 		GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)3);
+		yield return new WaitForSeconds(3);
 		Playyert.GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)8);
+		yield return new WaitForSeconds(8);
 		Playyert.GetComponent<Animator>().enabled = false;
 	}
 }

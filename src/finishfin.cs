@@ -28,6 +28,6 @@ public class finishfin : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		GUI.Label(new Rect((float)250, (float)270, (float)200, (float)40),"ваши лойсы " + numupd);
+		GUI.Label(new Rect(250, 270, 200, 40),"ваши лойсы " + numupd);
 	}
 }

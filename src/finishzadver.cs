@@ -33,7 +33,7 @@ public class finishzadver : MonoBehaviour
 		camfin.GetComponent<Camera>().enabled = true;
 		cammashina.GetComponent<Camera>().enabled = false;
 		sstvet.GetComponent<Animator>().enabled = true;
-		yield return new WaitForSeconds((float)5);
+		yield return new WaitForSeconds(5);
 		Application.LoadLevel("KPostrelushkam");
 	}
 }

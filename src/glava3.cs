@@ -10,7 +10,7 @@ public class glava3 : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator Start()
 	{
-		yield return new WaitForSeconds((float)10);
+		yield return new WaitForSeconds(10);
 		Application.LoadLevel("Jertv");
 	}
 

@@ -8,7 +8,7 @@ public class intro : MonoBehaviour
 	public virtual IEnumerator Start()
 	{
 		// Scene "1" loads five seconds after start. WaitForSeconds follows scaled time.
-		yield return new WaitForSeconds((float)5);
+		yield return new WaitForSeconds(5);
 		Application.LoadLevel("1");
 	}
 
