@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -20,7 +19,6 @@ public class LikeCounterDisplay : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.color = Color.red;
-		GUI.Label(new Rect(10, 10, 100, 100), RuntimeServices.op_Addition("LIKE"
-			, Gcore.ToString()));
+		GUI.Label(new Rect(10, 10, 100, 100), "LIKE" + Gcore);
 	}
 }
